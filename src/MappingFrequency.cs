@@ -1,9 +1,11 @@
 namespace WindowsForms
 { 
+    delegate void ModuleTypeDelegate();
+
     /// <summary>
     /// 模块频段映射
     /// </summary>
-    class MappingFrequency
+    public class MappingFrequency
     {
 
 #region 参数变量
