@@ -130,7 +130,7 @@ namespace WindowsForms
             // follows is caught and returns -1.
             try
             {
-                if ((channel) < ModuleFre.Length) { return -1; } else
+                if ((channel) > ModuleFre.Length) { return -1; } else
                     return channel-1;
             }
             catch

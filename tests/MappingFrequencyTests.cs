@@ -30,5 +30,15 @@ namespace WindowsForms
             Assert.Null(mapping.ModuleChannleChange("0"));
             Assert.Null(mapping.ModuleChannleChange("three"));
         }
+
+        [Fact]
+        public void ChannelNumberToTableIndex()
+        {
+            MappingFrequency mapping = new MappingFrequency(MappingFrequency.RF_Module.JZX871);
+            Assert.Equal(-1, mapping.ModuleChannleChange(3));
+            Assert.Equal(2, mapping.ModuleChannleChange("868MHZ", 3));
+            Assert.Equal(7, mapping.ModuleChannleChange(8));
+            Assert.Equal(-1, mapping.ModuleChannleChange(9));
+        }
     }
 }
