@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace WindowsForms
@@ -41,7 +42,7 @@ namespace WindowsForms
 
         private void btnPassWordOK_Click(object sender, EventArgs e)
         {
-            if (tbPassWord.Text.ToString().Trim() == "dralenix")
+            if (tbPassWord.Text.ToString().Trim() == ConfigurationManager.AppSettings["MasterPassword"])
             {
                 DialogResult = DialogResult.Yes;
             }
@@ -49,7 +50,7 @@ namespace WindowsForms
             {
                 DialogResult = DialogResult.No;
             }
-            else if (tbPassWord.Text.ToString().Trim() == "www.dralenix")
+            else if (tbPassWord.Text.ToString().Trim() == ConfigurationManager.AppSettings["HidePagesPassword"])
             {
                 RegistryStorage.SaveBeforeExit(PageVisibility.Hide);
                 DialogResult = DialogResult.Yes;

@@ -48,10 +48,15 @@ namespace WindowsForms
         public void PasswordDialogAnswers()
         {
             Assert.Equal(DialogResult.No, Answer(new FormPassword(), "111111"));
-            Assert.Equal(DialogResult.Yes, Answer(new FormPassword("密码", "123456"), "dralenix"));
+            // The master words are the settings in App.config; no word is fixed in the code.
+            Assert.Equal(DialogResult.Yes, Answer(new FormPassword("密码", "123456"), "master"));
             Assert.Null(message);
+            foreach (string word in new[] { "dralenix", "www.dralenix" })
+            {
+                Assert.Equal(DialogResult.Cancel, Answer(new FormPassword("密码", "123456"), word));
+            }
 
-            Assert.Equal(DialogResult.Yes, Answer(new FormPassword("密码", "123456"), "www.dralenix"));
+            Assert.Equal(DialogResult.Yes, Answer(new FormPassword("密码", "123456"), "hide-pages"));
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\WindowsForms"))
             {
                 Assert.Equal("Hide", key.GetValue("PageVisibility"));
