@@ -42,15 +42,15 @@ namespace WindowsForms
 
         private void btnPassWordOK_Click(object sender, EventArgs e)
         {
-            if (tbPassWord.Text.ToString().Trim() == ConfigurationManager.AppSettings["MasterPassword"])
+            if (tbPassWord.Text.Trim() == ConfigurationManager.AppSettings["MasterPassword"])
             {
                 DialogResult = DialogResult.Yes;
             }
-            else if (tbPassWord.Text.ToString().Trim() == password)
+            else if (tbPassWord.Text.Trim() == password)
             {
                 DialogResult = DialogResult.No;
             }
-            else if (tbPassWord.Text.ToString().Trim() == ConfigurationManager.AppSettings["HidePagesPassword"])
+            else if (tbPassWord.Text.Trim() == ConfigurationManager.AppSettings["HidePagesPassword"])
             {
                 RegistryStorage.SaveBeforeExit(PageVisibility.Hide);
                 DialogResult = DialogResult.Yes;
