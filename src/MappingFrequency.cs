@@ -118,10 +118,8 @@ namespace WindowsForms
         /// <returns></returns>
         private string[] GetModuleBasicFre(string basicFre)
          {
-             // This always returns null, and nothing in the shown code calls it.
-             string[] basicFres=null;
-
-             return basicFres;
+             // This always returns null, and nothing calls it.
+             return null;
          }
         public int ModuleChannleChange(int channel)
         {
@@ -130,7 +128,7 @@ namespace WindowsForms
             // follows is caught and returns -1.
             try
             {
-                if ((channel) > ModuleFre.Length) { return -1; } else
+                if (channel > ModuleFre.Length) { return -1; } else
                     return channel-1;
             }
             catch
@@ -149,7 +147,7 @@ namespace WindowsForms
                 int i = int.Parse(channel);
                 // For values up to Length this check passes. A value of 0 or less fails at the
                 // indexer instead, and the catch turns that into null.
-                if (i > (ModuleFre.Length))
+                if (i > ModuleFre.Length)
                 {
                 
                         return null;
@@ -172,7 +170,7 @@ namespace WindowsForms
              /// </summary>
              public int ModuleChannleChange(string basicFre,int channel)
         {
-            string[] basicfre = GetModuleAllChannel(basicFre);
+            GetModuleAllChannel(basicFre);
             return ModuleChannleChange(channel);
         }   
              /// <summary>
@@ -181,7 +179,7 @@ namespace WindowsForms
              /// </summary>
              public string ModuleChannleChange(string basicFre,string channel)
         {
-            string[] basicfre = GetModuleAllChannel(basicFre);
+            GetModuleAllChannel(basicFre);
             return ModuleChannleChange(channel);
         }   
 
