@@ -141,7 +141,7 @@ namespace WindowsForms
             try
             {
                 // Channel numbers are 1-based. For example, "3" returns ModuleFre[2], which is
-                // "433.3020" after JZX861 and "433.9164" after JZX862. Text that is not a number
+                // "433.3020" after JZX861 and "433.3020 " after JZX862. Text that is not a number
                 // throws FormatException, and text out of int range throws OverflowException. Both
                 // are caught below and the method returns null.
                 int i = int.Parse(channel);
@@ -193,7 +193,7 @@ namespace WindowsForms
        private void ModuleTypeChange(string moduleType)
          {
              // This maps a model name to the method that fills its band tables. Many models share
-             // one table method; for example JZX863 to JZX869 all load the JZX863 table. An
+             // one table method; for example JZX863 and JZX865 to JZX869 load the JZX863 table. An
              // unknown name hits the default branch, so every band table stays null and every
              // later lookup returns null or -1.
              switch (moduleType)
